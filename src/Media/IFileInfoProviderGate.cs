@@ -1,0 +1,10 @@
+namespace InteropDependencies.Media
+{
+	/// <summary>
+	/// Tells whether a file is an animated GIF.
+	/// </summary>
+	public interface IFileInfoProviderGate
+	{
+		bool IsAnimatedGIF(string fileName);
+	}
+}
