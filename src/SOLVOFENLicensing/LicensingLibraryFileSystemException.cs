@@ -18,7 +18,7 @@ namespace InteropDependencies.SOLVOFENLicensing
 
         public LicensingLibraryFileSystemException() { }
 
-        public LicensingLibraryFileSystemException(string message) : base(message) { }
+        public LicensingLibraryFileSystemException(string message) : base(message, Registration.ActivationErrorCode.LibraryFilesystemError) { }
 
         /// <summary>
         /// Chains to the message constructor first, then overrides the Live default with the given

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 using InteropDependencies.Registration;
 
 namespace InteropDependencies.SOLVOFENLicensing;
@@ -34,5 +35,9 @@ public class SOLVOFENLicensingException : Exception
 	/// </summary>
 	private SOLVOFENLicensingException(string message) : 
 		base(message)
+	{}
+
+	protected SOLVOFENLicensingException(SerializationInfo serializationInfo, StreamingContext streamingContext) :
+		base(serializationInfo, streamingContext)
 	{}
 }

@@ -9,7 +9,6 @@ using InteropDependencies.QuickProperties;
 using InteropDependencies.PlaceholderMedia;
 using InteropDependencies.Transitions;
 using InteropDependencies.DynamicCaption;
-using InteropDependencies.Funnels;
 using InteropDependencies.PathEdit;
 using InteropDependencies.CursorClick;
 
