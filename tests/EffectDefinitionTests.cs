@@ -43,6 +43,7 @@ public class EffectDefinitionTests
 		Assert.True(source == new SourceEffectDef("Gradient", "a.tscsrcx"));
 		Assert.True(source != new SourceEffectDef("Gradient", "b.tscsrcx"));
 		Assert.False(source.Equals(new EffectDef("Gradient", string.Empty)));
+		Assert.False(new EffectDef("Gradient", string.Empty) == source);
 	}
 
 	[Fact]

@@ -31,8 +31,8 @@ public class EffectData
     /// </summary>
     public static EffectData UnknownEffect()
     {
-        // Its EffectDef equals any other definition whose model name and category are both empty
-        // strings.
+        // Its EffectDef equals any other definition, except a SourceEffectDef, whose model name and
+        // category are both empty strings.
         return new EffectData(new EffectDef(string.Empty, string.Empty), string.Empty, string.Empty, false, false);
     }
 

@@ -48,8 +48,8 @@ public class EffectDef : IEquatable<EffectDef>
             return false;
         }
 
-        // Calls the virtual Equals of the left operand, so a derived override such as
-        // SourceEffectDef decides, and a == b may differ from b == a.
+        // Calls the virtual Equals of the left operand, which lets the more derived side decide,
+        // so a == b agrees with b == a.
         return effectDef1.Equals(effectDef2);
     }
 
@@ -77,8 +77,13 @@ public class EffectDef : IEquatable<EffectDef>
             return false;
         }
 
-        // Ordinal, case-sensitive string comparison of both fields; the runtime type is not
-        // checked here.
+        // A more derived definition such as SourceEffectDef decides, so both orders agree.
+        if (other.GetType().IsSubclassOf(GetType()))
+        {
+            return other.Equals(this);
+        }
+
+        // Ordinal, case-sensitive string comparison of both fields.
         return other.ModelName == ModelName && other.Category == Category;
     }
 
