@@ -126,15 +126,15 @@ namespace InteropDependencies.QuickProperties
         /// Change the text stroke/outline width for a specific index.
         /// </summary>
         /// <param name="index">The text quick property index.</param>
-        /// <param name="opacity">The stroke width.</param>
-        void ChangeQuickPropertiesTextStrokeWidth(int index, int opacity);
+        /// <param name="width">The stroke width.</param>
+        void ChangeQuickPropertiesTextStrokeWidth(int index, int width);
 
         /// <summary>
         /// Change the text stroke/outline opacity for a specific index.
         /// </summary>
         /// <param name="index">The text quick property index.</param>
-        /// <param name="width">The stroke opacity.</param>
-        void ChangeQuickPropertiesTextStrokeOpacity(int index, int width);
+        /// <param name="opacity">The stroke opacity.</param>
+        void ChangeQuickPropertiesTextStrokeOpacity(int index, int opacity);
 
         /// <summary>
         /// Change the text stroke/outline color for a specific index.
