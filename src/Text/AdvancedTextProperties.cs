@@ -56,7 +56,7 @@ public class AdvancedTextProperties
 	/// </summary>
 	public AdvancedTextProperties Copy()
 	{
-		var contentProperties = new AdvancedTextProperties
+		return new AdvancedTextProperties
 		{
 			Underline = Underline,
 			Strikethrough = Strikethrough,
@@ -70,7 +70,5 @@ public class AdvancedTextProperties
 			StrokeOpacity = StrokeOpacity,
 			StrokeColor = StrokeColor
 		};
-
-		return contentProperties;
 	}
 }
